@@ -65,7 +65,7 @@ namespace OfficeControlLIB {
         /// control. With no handler attached, it keeps the value the control passed in.
         /// </summary>
         public void OnFileCommand(
-            calnonoFileCommandType command, 
+            ntkoFileCommandType command, 
             ref bool cancel) {
             // Every dispatch method follows this pattern: only a non-null delegate is called.
             // Setting a field back to null detaches its handler, and later events of that kind are

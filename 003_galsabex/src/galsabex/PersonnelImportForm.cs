@@ -522,26 +522,13 @@ namespace galsabex
 
             BinaryReader r = new BinaryReader(fs);
             byte[] postArray;
-            Stream postStream;
             try
             {
                 // The whole file is read into memory. The int cast limits this to files under 2
                 // GB.
                 postArray = r.ReadBytes((int)fs.Length);
 
-                postStream = client.OpenWrite(uriString, "PUT");
-
-                // If the stream cannot be written, the name is still returned. The later read then
-                // fails and shows as an empty file.
-                if (postStream.CanWrite)
-                {
-                    postStream.Write(postArray, 0, postArray.Length);
-                }
-                else
-                {
-                    MessageBox.Show("文件目前不可写！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                }
-                postStream.Close();
+                client.UploadData(uriString, "PUT", postArray);
             }
             catch
             {

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace galsabex
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点：galsabex.exe [type] [pid]
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Param.Type = args.Length > 0 ? args[0] : "0";
+            FormContent form = new FormContent(null);
+            if (args.Length > 1)
+            {
+                form.Key = args[1];
+                form.ModifyData();
+            }
+            Application.Run(form);
+        }
+    }
+}
