@@ -70,7 +70,7 @@ namespace galsabex
                 strdm(cboxzzdwszs, "t_b_dqdm"), strdm(cboxzzdwszq, "t_b_dqdm"), strdm(cboxzzzc, "t_b_zc"),
                 strdm(cboxzzzgxw, "t_b_zgxw"), strdm(cboxzzcszy, "t_b_zy"), strdm(cboxzzzjlx, "t_b_zjlx"),
                 tboxzzdwdz.Text.Trim(), tboxzzdwyb.Text.Trim(), tboxzrdwjgdm.Text.Trim(), tboxlxdh.Text.Trim(), tboxzrdwczhm.Text.Trim(),
-                this.dtpzrdwclsj.Value.ToString(), tboxzrdwdzyx.Text.Trim(), this.dtpkzzcsrq.Value.ToString(), cboxzzxb.Text,
+                this.dtpzrdwclsj.Value.ToString(), tboxzrdwdzyx.Text.Trim(), this.dtpkzzcsrq.Text, cboxzzxb.Text,
                 tboxzzgddh.Text.Trim(), tboxzzdh.Text.Trim(), tboxzzczhm.Text.Trim(), tboxzzdzyx.Text.Trim(), tboxzzzjhm.Text.Trim(),
                 rtboxxmjj.Text, tboxjfbz.Text.Trim(), tboxzjf.Text.Trim(), tboxzycztr.Text.Trim(), tboxdfcztr.Text.Trim(),
                 tboxqytz.Text.Trim(), tboxjfqt.Text.Trim(), tboxQtsmsx.Text.Trim(), Param.Type };

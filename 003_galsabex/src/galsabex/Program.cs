@@ -11,8 +11,6 @@ namespace galsabex
         [STAThread]
         static void Main(string[] args)
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Param.Type = args.Length > 0 ? args[0] : "0";
             FormContent form = new FormContent(null);
             if (args.Length > 1)
