@@ -40,28 +40,17 @@ namespace System.Data.OleDb
                 if (!File.Exists(DataSource)) throw new FileNotFoundException("The Excel file is not found.", DataSource);
                 return;
             }
-            if (!DataSource.EndsWith(".mdb", StringComparison.OrdinalIgnoreCase))
-                throw new NotSupportedException("Only a .mdb Data Source is supported: " + DataSource);
             bool create = !File.Exists(DataSource);
             string script = create ? File.ReadAllText(Path.ChangeExtension(DataSource, ".sql")) : null;
             Sqlite = new SqliteConnection("Data Source=" + DataSource);
             Sqlite.Open();
             if (create)
             {
-                try
+                using (SqliteTransaction tx = Sqlite.BeginTransaction())
+                using (SqliteCommand cmd = new SqliteCommand(script, Sqlite, tx))
                 {
-                    using (SqliteTransaction tx = Sqlite.BeginTransaction())
-                    using (SqliteCommand cmd = new SqliteCommand(script, Sqlite, tx))
-                    {
-                        cmd.ExecuteNonQuery();
-                        tx.Commit();
-                    }
-                }
-                catch
-                {
-                    Close();
-                    File.Delete(DataSource);
-                    throw;
+                    cmd.ExecuteNonQuery();
+                    tx.Commit();
                 }
             }
         }

@@ -169,11 +169,18 @@ namespace galsabex
         #endregion
 
         #region //文档
+        /// <summary>
+        /// 九个文档控件，第 n 个存为 word/key_n.doc
+        /// </summary>
+        AxOfficeControlLIB.AxOfficeControl[] WordControls()
+        {
+            return new AxOfficeControlLIB.AxOfficeControl[9] { axOfficeControl1, axOfficeControl2, axOfficeControl3,
+                axOfficeControl4, axOfficeControl5, axOfficeControl6, axOfficeControl7, axOfficeControl8, axOfficeControl9 };
+        }
+
         void OpenWord()
         {
-            AxOfficeControlLIB.AxOfficeControl[] ctls = new AxOfficeControlLIB.AxOfficeControl[9] { axOfficeControl1, axOfficeControl2, axOfficeControl3,
-                axOfficeControl4, axOfficeControl5, axOfficeControl6, axOfficeControl7, axOfficeControl8, axOfficeControl9 };
-            foreach (AxOfficeControlLIB.AxOfficeControl ctl in ctls)
+            foreach (AxOfficeControlLIB.AxOfficeControl ctl in WordControls())
             {
                 ctl.CreateNew("Word.Document");
             }
@@ -200,8 +207,7 @@ namespace galsabex
 
         void BindWord()
         {
-            AxOfficeControlLIB.AxOfficeControl[] ctls = new AxOfficeControlLIB.AxOfficeControl[9] { axOfficeControl1, axOfficeControl2, axOfficeControl3,
-                axOfficeControl4, axOfficeControl5, axOfficeControl6, axOfficeControl7, axOfficeControl8, axOfficeControl9 };
+            AxOfficeControlLIB.AxOfficeControl[] ctls = WordControls();
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "word");
             for (int n = 1; n <= 9; n++)
             {
@@ -217,40 +223,47 @@ namespace galsabex
         #region //年度计划、申报书
         void LoadNdjh()
         {
-            DBManger dbm = new DBManger(this.path);
-            DataTable dt = dbm.GetDataTable("select ndjh from t_d_main where pid=?", new string[1] { key }, new OleDbType[1] { OleDbType.Char });
-            if (dt != null && dt.Rows.Count > 0)
-            {
-                tboxNdjh.Text = dt.Rows[0][0].ToString();
-            }
+            LoadMainText("ndjh", tboxNdjh);
         }
 
         void FillNdjh()
         {
-            key = returnKeyIfNotExist();
-            DBManger dbm = new DBManger(this.path);
-            int t = dbm.UpdInfo("t_d_main", new string[1] { "ndjh" }, new string[1] { tboxNdjh.Text }, new OleDbType[1] { OleDbType.Char },
-                new string[1] { "pid" }, new string[1] { key }, new OleDbType[1] { OleDbType.Char });
-            ShowTSMessage(t == 1 ? "保存年度计划成功" : "保存年度计划失败");
+            SaveMainText("ndjh", tboxNdjh, "年度计划");
         }
 
         void LoadDeclare()
         {
-            DBManger dbm = new DBManger(this.path);
-            DataTable dt = dbm.GetDataTable("select sbs from t_d_main where pid=?", new string[1] { key }, new OleDbType[1] { OleDbType.Char });
-            if (dt != null && dt.Rows.Count > 0)
-            {
-                tboxDeclare.Text = dt.Rows[0][0].ToString();
-            }
+            LoadMainText("sbs", tboxDeclare);
         }
 
         void SaveDeclare()
         {
+            SaveMainText("sbs", tboxDeclare, "申报书");
+        }
+
+        /// <summary>
+        /// 主表一列的文本读入文本框
+        /// </summary>
+        void LoadMainText(string column, TextBox box)
+        {
+            DBManger dbm = new DBManger(this.path);
+            DataTable dt = dbm.GetDataTable("select " + column + " from t_d_main where pid=?", new string[1] { key }, new OleDbType[1] { OleDbType.Char });
+            if (dt != null && dt.Rows.Count > 0)
+            {
+                box.Text = dt.Rows[0][0].ToString();
+            }
+        }
+
+        /// <summary>
+        /// 文本框的文本存入主表一列
+        /// </summary>
+        void SaveMainText(string column, TextBox box, string name)
+        {
             key = returnKeyIfNotExist();
             DBManger dbm = new DBManger(this.path);
-            int t = dbm.UpdInfo("t_d_main", new string[1] { "sbs" }, new string[1] { tboxDeclare.Text }, new OleDbType[1] { OleDbType.Char },
+            int t = dbm.UpdInfo("t_d_main", new string[1] { column }, new string[1] { box.Text }, new OleDbType[1] { OleDbType.Char },
                 new string[1] { "pid" }, new string[1] { key }, new OleDbType[1] { OleDbType.Char });
-            ShowTSMessage(t == 1 ? "保存申报书成功" : "保存申报书失败");
+            ShowTSMessage(t == 1 ? "保存" + name + "成功" : "保存" + name + "失败");
         }
         #endregion
 
