@@ -141,7 +141,7 @@ namespace galsabex
             return marks;
         }
 
-        private static OleDbType[] Chars(int n)
+        internal static OleDbType[] Chars(int n)
         {
             OleDbType[] types = new OleDbType[n];
             for (int i = 0; i < n; i++) types[i] = OleDbType.Char;

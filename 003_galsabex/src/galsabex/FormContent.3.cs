@@ -74,8 +74,7 @@ namespace galsabex
                 tboxzzgddh.Text.Trim(), tboxzzdh.Text.Trim(), tboxzzczhm.Text.Trim(), tboxzzdzyx.Text.Trim(), tboxzzzjhm.Text.Trim(),
                 rtboxxmjj.Text, tboxjfbz.Text.Trim(), tboxzjf.Text.Trim(), tboxzycztr.Text.Trim(), tboxdfcztr.Text.Trim(),
                 tboxqytz.Text.Trim(), tboxjfqt.Text.Trim(), tboxQtsmsx.Text.Trim(), Param.Type };
-            OleDbType[] types = new OleDbType[36];
-            for (int i = 0; i < types.Length; i++) types[i] = OleDbType.Char;
+            OleDbType[] types = DBManger.Chars(36);
             DBManger dbm = new DBManger(this.path);
             int t = 0;
             if (key == "")
