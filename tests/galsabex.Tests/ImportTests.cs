@@ -46,7 +46,7 @@ namespace galsabex.Tests
         public void SheetReadFailsWhenAHeaderIsRenamed()
         {
             PersonnelImportForm form = new PersonnelImportForm();
-            Assert.Null(form.GetExcel(Path.Combine(Dir, "data", "renamed.xls")));
+            Assert.ThrowsAny<System.Exception>(() => form.GetExcel(Path.Combine(Dir, "data", "renamed.xls")));
             Assert.Equal(5, form.GetExcel(Path.Combine(Dir, "data", "staff.xls")).Rows.Count);
         }
 

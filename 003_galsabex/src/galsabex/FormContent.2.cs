@@ -278,6 +278,7 @@ namespace galsabex
             FundSourceCertificateForm frm = new FundSourceCertificateForm("add", this.lvQdzjzm, tboxxmmc.Text);
             frm.ShowInTaskbar = false;
             frm.ShowDialog(this);
+            frm.Dispose();
             lvQdzjzm.SelectedItems.Clear();
         }
 
@@ -288,6 +289,7 @@ namespace galsabex
                  FundSourceCertificateForm frm = new FundSourceCertificateForm("modify", this.lvQdzjzm, tboxxmmc.Text);
                  frm.ShowInTaskbar = false;
                  frm.ShowDialog(this);
+                 frm.Dispose();
             }
             else
             {
@@ -322,6 +324,7 @@ namespace galsabex
                 FundSourceCertificateForm frm = new FundSourceCertificateForm("modify", this.lvQdzjzm, tboxxmmc.Text);
                 frm.ShowInTaskbar = false;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
             else
             {

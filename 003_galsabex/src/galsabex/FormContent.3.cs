@@ -328,7 +328,8 @@ namespace galsabex
         void btnImport_Click(object sender, EventArgs e)
         {
             Param.Yjgltype = "3";
-            new PersonnelImportForm(lvZyyfry).ShowDialog(this);
+            using (PersonnelImportForm frm = new PersonnelImportForm(lvZyyfry))
+                frm.ShowDialog(this);
         }
     }
 }

@@ -213,12 +213,14 @@ namespace galsabex
                 {
                     //上传文件
                     string wjm = UpLoadFile(tbPath.Text, sj);
+                    // UpLoadFile has already told the user when the copy failed.
+                    if (wjm == null) return;
                     // The sheet is read from the copy in the ryxx folder under the application
                     // directory, under the generated name UpLoadFile returns.
                     string wjPath = sj + "\\" + wjm;
                     System.Data.DataTable dt = GetExcel(wjPath);
-                    // GetExcel returns null on any open or read failure, such as a renamed column
-                    // header. That case ends here with the "no content" message.
+                    // GetExcel throws on any open or read failure, such as a renamed column
+                    // header, and the catch below tells the user why.
                     if (dt != null && dt.Rows.Count > 0)
                     {
                         int countRow = dt.Rows.Count;
@@ -424,14 +426,23 @@ namespace galsabex
                             bool isYZ = true;
                             for (int i = 0; i < lv.Items.Count; i++)
                             {
-                                // A row counts as a duplicate only when both the ID type (column
-                                // 10) and the ID number (column 11) of an entry already in the
-                                // list match exactly, as text.
+                                // A row counts as a duplicate when both the ID type (column 10)
+                                // and the ID number (column 11) of an entry already in the list,
+                                // or of a row accepted above, match exactly, as text.
                                 if (lv.Items[i].SubItems[10].Text == zjlx && lv.Items[i].SubItems[11].Text == zjhm)
                                 {
                                     yzcw += "第" + line.ToString() + "条人员信息：人员 【" + dr["姓名"] + "】 已经在系统中【证件号重复】，不能导入！\r\n";
                                     isYZ = false;
                                     break;
+                                }
+                            }
+                            // 同一文件中已接受的行也算重复
+                            foreach (DataRow dr2 in dtData.Rows)
+                            {
+                                if (isYZ && dr2["证件类型"].ToString().Trim() == zjlx && dr2["证件号码"].ToString().Trim() == zjhm)
+                                {
+                                    yzcw += "第" + line.ToString() + "条人员信息：人员 【" + dr["姓名"] + "】 已经在系统中【证件号重复】，不能导入！\r\n";
+                                    isYZ = false;
                                 }
                             }
                             // A row is added only if every check passed. The age, work-time and
@@ -496,7 +507,7 @@ namespace galsabex
         /// </summary>
         /// <param name="fileNamePath">客户机本地文件地址</param>
         /// <param name="uriString">服务器地址</param>
-        /// <returns>返回服务器Excel文件名</returns>
+        /// <returns>返回服务器Excel文件名，上传失败时返回null</returns>
         private string UpLoadFile(string fileNamePath, string uriString)
         {
             //获取文件名
@@ -532,9 +543,9 @@ namespace galsabex
             }
             catch
             {
-                // Upload failures are shown here and not rethrown, so the caller goes on with the
-                // generated name.
+                // Upload failures are shown here, and null tells the caller to stop.
                 MessageBox.Show("文件导入失败，请重试", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return null;
             }
             finally
             {
@@ -573,10 +584,10 @@ namespace galsabex
                 //返回该数据集中的第一个表格
                 dt = ds.Tables[0];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Any failure is dropped here, and dt stays null for the caller.
-                ex.ToString();
+                // Any failure goes on to the caller.
+                throw;
             }
             finally
             {
