@@ -75,20 +75,9 @@ namespace galsabex
                 rtboxxmjj.Text, tboxjfbz.Text.Trim(), tboxzjf.Text.Trim(), tboxzycztr.Text.Trim(), tboxdfcztr.Text.Trim(),
                 tboxqytz.Text.Trim(), tboxjfqt.Text.Trim(), tboxQtsmsx.Text.Trim(), Param.Type };
             OleDbType[] types = DBManger.Chars(36);
+            key = returnKeyIfNotExist();
             DBManger dbm = new DBManger(this.path);
-            int t = 0;
-            if (key == "")
-            {
-                t = dbm.AddInfo("t_d_main", condcolumns, str, types);
-                if (t == 1)
-                {
-                    key = dbm.GetDataSet("select max(pid) from t_d_main").Tables[0].Rows[0][0].ToString();
-                }
-            }
-            else
-            {
-                t = dbm.UpdInfo("t_d_main", condcolumns, str, types, new string[1] { "pid" }, new string[1] { key }, new OleDbType[1] { OleDbType.Char });
-            }
+            int t = dbm.UpdInfo("t_d_main", condcolumns, str, types, new string[1] { "pid" }, new string[1] { key }, new OleDbType[1] { OleDbType.Char });
             ShowTSMessage(t == 1 ? "保存基本信息成功" : "保存基本信息失败");
         }
         #endregion
