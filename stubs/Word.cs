@@ -1,5 +1,5 @@
 // Stand-in for the Word primary interop assembly (Microsoft.Office.Interop.Word), which no package registry
-// serves: FormContent.2.cs only declares a field of ApplicationClass, so the class has no members.
+// serves: FormContent.Handlers.cs only declares a field of ApplicationClass, so the class has no members.
 namespace Microsoft.Office.Interop.Word
 {
     public class ApplicationClass
