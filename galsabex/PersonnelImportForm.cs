@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Word;
 using System.Net;
 namespace galsabex
 {
@@ -17,7 +16,7 @@ namespace galsabex
         private System.Windows.Forms.TextBox tbPath;
         private System.Windows.Forms.Button btnLL;
         private System.Windows.Forms.Button btnQueRen;
-        private System.Windows.Forms.Button btnExist;
+        private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox tbDrxxbg;
         /// <summary>
@@ -60,7 +59,7 @@ namespace galsabex
             this.tbPath = new System.Windows.Forms.TextBox();
             this.btnLL = new System.Windows.Forms.Button();
             this.btnQueRen = new System.Windows.Forms.Button();
-            this.btnExist = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.tbDrxxbg = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
@@ -125,15 +124,15 @@ namespace galsabex
             this.btnQueRen.UseVisualStyleBackColor = true;
             this.btnQueRen.Click += new System.EventHandler(this.btnQueRen_Click);
             // 
-            // btnExist
+            // btnExit
             // 
-            this.btnExist.Location = new System.Drawing.Point(588, 206);
-            this.btnExist.Name = "btnExist";
-            this.btnExist.Size = new System.Drawing.Size(75, 23);
-            this.btnExist.TabIndex = 6;
-            this.btnExist.Text = "退 出";
-            this.btnExist.UseVisualStyleBackColor = true;
-            this.btnExist.Click += new System.EventHandler(this.btnExist_Click);
+            this.btnExit.Location = new System.Drawing.Point(588, 206);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(75, 23);
+            this.btnExit.TabIndex = 6;
+            this.btnExit.Text = "退 出";
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // label4
             // 
@@ -161,7 +160,7 @@ namespace galsabex
             this.ClientSize = new System.Drawing.Size(675, 589);
             this.Controls.Add(this.tbDrxxbg);
             this.Controls.Add(this.label4);
-            this.Controls.Add(this.btnExist);
+            this.Controls.Add(this.btnExit);
             this.Controls.Add(this.btnQueRen);
             this.Controls.Add(this.btnLL);
             this.Controls.Add(this.tbPath);
@@ -203,13 +202,13 @@ namespace galsabex
                 //获取Excel文件在服务器地址
                 string sj = System.AppDomain.CurrentDomain.BaseDirectory + "ryxx";
                 //获取文件扩展名
-                string fileName = "";
+                string fileExt = "";
                 if (tbPath.Text.Length > 0)
                 {
-                    fileName = System.IO.Path.GetExtension(tbPath.Text.ToString());
+                    fileExt = Path.GetExtension(tbPath.Text);
                 }
                 //验证文件是否存在，并且有文件格式
-                if (tbPath.Text.Length > 0 && File.Exists(tbPath.Text.ToString()) && fileName == ".xls")
+                if (tbPath.Text.Length > 0 && File.Exists(tbPath.Text) && fileExt == ".xls")
                 {
                     //上传文件
                     string wjm = UpLoadFile(tbPath.Text, sj);
@@ -259,111 +258,111 @@ namespace galsabex
                             string px = dr["排序"].ToString().Trim();//排序
                             // Holds only the empty and length results. The format and duplicate
                             // checks keep their own flags.
-                            bool isBool = true;
+                            bool isLengthOk = true;
                             if (ryxm == "")
                             {
                                 yzcw += "第" + line + "条人员信息：姓名不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (xb == "")
                             {
                                 yzcw += "第" + line + "条人员信息：性别不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (nl == "")
                             {
                                 yzcw += "第" + line + "条人员信息：年龄不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zc == "")
                             {
                                 yzcw += "第" + line + "条人员信息：职称不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zw == "")
                             {
                                 yzcw += "第" + line + "条人员信息：职务不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zy == "")
                             {
                                 yzcw += "第" + line + "条人员信息：专业不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (fzrw == "")
                             {
                                 yzcw += "第" + line + "条人员信息：职务及分担的任务不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (gzsj == "")
                             {
                                 yzcw += "第" + line + "条人员信息：工作时间（人月）不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zjlx == "")
                             {
                                 yzcw += "第" + line + "条人员信息：证件类型不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zjhm == "")
                             {
                                 yzcw += "第" + line + "条人员信息：证件号码不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (szdw == "")
                             {
                                 yzcw += "第" + line + "条人员信息：所在单位不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (px == "")
                             {
                                 yzcw += "第" + line + "条人员信息：排序不能为空，当前数据为空" + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (ryxm.Length > 20)
                             {
                                 yzcw += "第" + line + "条人员信息：姓名长度不能大于20，当前数据长度为" + ryxm.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (nl.Length > 3)
                             {
                                 yzcw += "第" + line + "条人员信息：年龄长度不能大于3，当前数据长度为" + nl.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zw.Length > 20)
                             {
                                 yzcw += "第" + line + "条人员信息：职务长度不能大于20，当前数据长度为" + zw.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zy.Length > 50)
                             {
                                 yzcw += "第" + line + "条人员信息：专业长度不能大于50，当前数据长度为" + zy.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (fzrw.Length > 50)
                             {
                                 yzcw += "第" + line + "条人员信息：职务及分担的任务长度不能大于50，当前数据长度为" + fzrw.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (gzsj.Length > 9)
                             {
                                 yzcw += "第" + line + "条人员信息：工作时间（人月）长度不能大于9，当前数据长度为" + gzsj.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (zjhm.Length > 50)
                             {
                                 yzcw += "第" + line + "条人员信息：证件号码长度不能大于50，当前数据长度为" + zjhm.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (szdw.Length > 100)
                             {
                                 yzcw += "第" + line + "条人员信息：所在单位长度不能大于100，当前数据长度为" + szdw.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             if (px.Length > 9)
                             {
                                 yzcw += "第" + line + "条人员信息：排序长度不能大于9，当前数据长度为" + px.Length + "\r\n\r\n";
-                                isBool = false;
+                                isLengthOk = false;
                             }
                             bool isNLSZ = false;
                             // Empty values were already reported above, so they skip the format
@@ -431,7 +430,7 @@ namespace galsabex
                                 // or of a row accepted above, match exactly, as text.
                                 if (lv.Items[i].SubItems[10].Text == zjlx && lv.Items[i].SubItems[11].Text == zjhm)
                                 {
-                                    yzcw += "第" + line.ToString() + "条人员信息：人员 【" + dr["姓名"] + "】 已经在系统中【证件号重复】，不能导入！\r\n";
+                                    yzcw += "第" + line + "条人员信息：人员 【" + dr["姓名"] + "】 已经在系统中【证件号重复】，不能导入！\r\n";
                                     isYZ = false;
                                     break;
                                 }
@@ -441,7 +440,7 @@ namespace galsabex
                             {
                                 if (isYZ && dr2["证件类型"].ToString().Trim() == zjlx && dr2["证件号码"].ToString().Trim() == zjhm)
                                 {
-                                    yzcw += "第" + line.ToString() + "条人员信息：人员 【" + dr["姓名"] + "】 已经在系统中【证件号重复】，不能导入！\r\n";
+                                    yzcw += "第" + line + "条人员信息：人员 【" + dr["姓名"] + "】 已经在系统中【证件号重复】，不能导入！\r\n";
                                     isYZ = false;
                                 }
                             }
@@ -449,7 +448,7 @@ namespace galsabex
                             // sort flags start false, so an empty value in any of those fields
                             // also keeps the row out. The ID flag starts true, so ID types other
                             // than 身份证 are not format-checked.
-                            if (isNLSZ == true && isGZSJSZ != false && isZJHM != false && isYZ != false && isPXHM != false && isBool == true)
+                            if (isNLSZ && isGZSJSZ && isZJHM && isYZ && isPXHM && isLengthOk)
                             {
                                 //添加外层循环列数
                                 for (int p = 0; p < dt.Columns.Count; p++)
@@ -510,16 +509,11 @@ namespace galsabex
         /// <returns>返回服务器Excel文件名，上传失败时返回null</returns>
         private string UpLoadFile(string fileNamePath, string uriString)
         {
-            //获取文件名
-            string saveName = fileNamePath.Substring(fileNamePath.LastIndexOf("\\") + 1);
-
-            ///上传至服务器
+            //上传至服务器
             //文件名
-            string fileName = DateTime.Now.ToString("yyMMddhhmmss") + (DateTime.Now.Millisecond).ToString()+
+            string fileName = DateTime.Now.ToString("yyMMddhhmmss") + DateTime.Now.Millisecond.ToString()+
               fileNamePath.Substring(fileNamePath.LastIndexOf("."));
 
-            //文件类型
-            string fileExt = saveName.Substring(saveName.LastIndexOf(".") + 1);
             // The name is made from the time in "yyMMddhhmmss" (12-hour clock), then the
             // millisecond without padding, then the original extension. At 15:07:09.042 the time
             // part is 030709 and the millisecond adds "42", not "042".
@@ -570,8 +564,7 @@ namespace galsabex
             // this SELECT order, with 排序 first.
             OleDbConnection conn = new OleDbConnection(connectionString);
             OleDbCommand cmd = new OleDbCommand(query, conn);
-            cmd.Connection = conn;
-            OleDbDataAdapter day = new OleDbDataAdapter(cmd);
+            OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
             //实例一个数据集
             DataSet ds = new DataSet();
             System.Data.DataTable dt = null;
@@ -579,15 +572,10 @@ namespace galsabex
             {
                 conn.Open();
                 //填充数据集
-                day.Fill(ds, "[Sheet1$]");
+                adapter.Fill(ds, "[Sheet1$]");
 
                 //返回该数据集中的第一个表格
                 dt = ds.Tables[0];
-            }
-            catch (Exception)
-            {
-                // Any failure goes on to the caller.
-                throw;
             }
             finally
             {
@@ -601,7 +589,7 @@ namespace galsabex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnExist_Click(object sender, EventArgs e)
+        private void btnExit_Click(object sender, EventArgs e)
         {
             Close();
         }
