@@ -17,7 +17,6 @@ namespace galsabex
         public bool IsCheckOk()
         {
             rtboxCheckInfo.Clear();
-            DBManger dbm = new DBManger(this.path);
             if (key.Equals(""))
             {
                 System.Windows.Forms.MessageBox.Show("没有任何数据！请保存信息后再做校验！", "提示信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
@@ -44,7 +43,6 @@ namespace galsabex
         public bool IsCheckOk_1()
         {
             rtboxCheckInfo.Clear();
-            DBManger dbm = new DBManger(this.path);
             if (key.Equals(""))
             {
                 System.Windows.Forms.MessageBox.Show("没有任何数据！请先填写信息后再合成word", "提示信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);

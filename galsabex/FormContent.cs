@@ -264,7 +264,6 @@ namespace galsabex
                             break;
                         }
                     }
-                    string strkssj = dt.Rows[0]["qsrq"].ToString();
                     if (dt.Rows[0]["qsrq"].ToString() != "")
                     {
                         this.dtpkqsrq.Value = Convert.ToDateTime(dt.Rows[0]["qsrq"].ToString());
@@ -399,8 +398,8 @@ namespace galsabex
                                 }
                                 this.lvQtcjdw.GridLines = true;
                                 this.lvQtcjdw.FullRowSelect = true;
-                                ListViewItem waiter1 = new ListViewItem(str1);
-                                this.lvQtcjdw.Items.Add(waiter1);
+                                ListViewItem item1 = new ListViewItem(str1);
+                                this.lvQtcjdw.Items.Add(item1);
                             }
                         }
                     }
@@ -412,12 +411,11 @@ namespace galsabex
 
                     #region //经费预算
                     this.tboxjfbz.Text = dt.Rows[0]["jfbz"].ToString();
-                    string strzjf, strzycztr, strdfcztr, stryhrz, strqyrz, strjfqt;
+                    string strzjf, strzycztr, strdfcztr, stryhrz, strjfqt;
                     strzjf = dt.Rows[0]["zjf"].ToString();
                     strzycztr = dt.Rows[0]["zycztr"].ToString();
                     strdfcztr = dt.Rows[0]["dfcztr"].ToString();
                     stryhrz = dt.Rows[0]["yhrz"].ToString();
-                    strqyrz = dt.Rows[0]["yhrz"].ToString();
                     strjfqt = dt.Rows[0]["jfqt"].ToString();
                     if (strzjf == "") { this.tboxzjf.Text = "0"; }
                     else { this.tboxzjf.Text = strzjf; }
@@ -450,8 +448,8 @@ namespace galsabex
                                 }
                                 this.lvHzdwrwfg.FullRowSelect = true;
                                 this.lvHzdwrwfg.GridLines = true;
-                                ListViewItem waiter3 = new ListViewItem(str3);
-                                this.lvHzdwrwfg.Items.Add(waiter3);
+                                ListViewItem item3 = new ListViewItem(str3);
+                                this.lvHzdwrwfg.Items.Add(item3);
                             }
                         }
                     }
@@ -475,8 +473,8 @@ namespace galsabex
                                 {
                                     str6[j] = dt6.Rows[i][j].ToString();
                                 }
-                                ListViewItem waiter = new ListViewItem(str6);
-                                this.lvQtjh.Items.Add(waiter);
+                                ListViewItem item6 = new ListViewItem(str6);
+                                this.lvQtjh.Items.Add(item6);
                             }
                         }
                     }
@@ -546,8 +544,8 @@ namespace galsabex
                         }
                         lv.FullRowSelect = true;
                         lv.GridLines = true;
-                        ListViewItem waiter4 = new ListViewItem(str4);
-                        lv.Items.Add(waiter4);
+                        ListViewItem item4 = new ListViewItem(str4);
+                        lv.Items.Add(item4);
                     }
                 }
             }
@@ -771,11 +769,11 @@ namespace galsabex
             string strqsrq = this.dtpkqsrq.Value.ToString("yyyy-MM-dd");
             string strjsrq = this.dtpkjsrq.Value.ToString("yyyy-MM-dd");
             DateTime dtqsrq = Convert.ToDateTime(strqsrq);
-            int kssj_year = Convert.ToInt32(dtqsrq.Year.ToString());
-            int kssj_month = Convert.ToInt32(dtqsrq.Month.ToString());
+            int kssj_year = dtqsrq.Year;
+            int kssj_month = dtqsrq.Month;
             DateTime dtjsrq = Convert.ToDateTime(strjsrq);
-            int jssj_year = Convert.ToInt32(dtjsrq.Year.ToString());
-            int jssj_month = Convert.ToInt32(dtjsrq.Month.ToString());
+            int jssj_year = dtjsrq.Year;
+            int jssj_month = dtjsrq.Month;
             if (kssj_year > jssj_year)
             {
                 ShowTSMessage("结束日期必须大于开始日期");
