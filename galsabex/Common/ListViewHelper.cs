@@ -31,18 +31,18 @@ namespace Common
                 (lv.ListViewItemSorter as ListViewColumnSorter).Order = SortOrder.Ascending;
             }
             //调用自带的排序方法进行排序   
-            (sender as ListView).Sort();
+            lv.Sort();
         }
 
         public static void ListViewSort(ListView lv)
         {
             if ((lv.ListViewItemSorter as ListViewColumnSorter).Order == SortOrder.Ascending)
             {
-                ((ListViewColumnSorter)(lv.ListViewItemSorter)).Order = SortOrder.Descending;
+                (lv.ListViewItemSorter as ListViewColumnSorter).Order = SortOrder.Descending;
             }
             else
             {
-                    ((ListViewColumnSorter)(lv.ListViewItemSorter)).Order = SortOrder.Ascending;
+                (lv.ListViewItemSorter as ListViewColumnSorter).Order = SortOrder.Ascending;
             }
             lv.Sort();
         }
