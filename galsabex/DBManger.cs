@@ -153,7 +153,7 @@ namespace galsabex
         /// </summary>
         public int AddShouYe(string[] str)
         {
-            return AddInfo("t_d_main", shouYeColumns, str, Chars(13));
+            return AddInfo("t_d_main", shouYeColumns, str, Chars(shouYeColumns.Length));
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace galsabex
         /// </summary>
         public int UpdateShouYe(string[] str, string key)
         {
-            return UpdInfo("t_d_main", shouYeColumns, str, Chars(13), new string[1] { "pid" }, new string[1] { key }, new OleDbType[1] { OleDbType.Integer });
+            return UpdInfo("t_d_main", shouYeColumns, str, Chars(shouYeColumns.Length), new string[1] { "pid" }, new string[1] { key }, new OleDbType[1] { OleDbType.Integer });
         }
 
         /// <summary>
@@ -169,20 +169,20 @@ namespace galsabex
         /// </summary>
         public int OperateFubiao(string[] str)
         {
-            string ssid = str[22];
-            string[] values = new string[22];
-            Array.Copy(str, values, 22);
+            string ssid = str[fubiaoColumns.Length];
+            string[] values = new string[fubiaoColumns.Length];
+            Array.Copy(str, values, values.Length);
             DataTable dt = GetDataTable("select count(*) from t_d_fb where ssid=?", new string[1] { ssid }, new OleDbType[1] { OleDbType.Integer });
             if (dt == null) return 0;
             if (Convert.ToInt32(dt.Rows[0][0]) > 0)
             {
-                return UpdInfo("t_d_fb", fubiaoColumns, values, Chars(22), new string[1] { "ssid" }, new string[1] { ssid }, new OleDbType[1] { OleDbType.Integer });
+                return UpdInfo("t_d_fb", fubiaoColumns, values, Chars(values.Length), new string[1] { "ssid" }, new string[1] { ssid }, new OleDbType[1] { OleDbType.Integer });
             }
-            string[] cols = new string[23];
+            string[] cols = new string[str.Length];
             fubiaoColumns.CopyTo(cols, 0);
-            cols[22] = "ssid";
-            OleDbType[] types = Chars(23);
-            types[22] = OleDbType.Integer;
+            cols[values.Length] = "ssid";
+            OleDbType[] types = Chars(str.Length);
+            types[values.Length] = OleDbType.Integer;
             return AddInfo("t_d_fb", cols, str, types);
         }
 
